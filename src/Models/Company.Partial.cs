@@ -2,7 +2,7 @@ using TorviTro.Infrastructure.Services;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 
 namespace TorviTro.Models

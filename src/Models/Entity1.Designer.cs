@@ -10,10 +10,10 @@ namespace TorviTro.Models
     /// <summary>
     /// 热用户
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="Customer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="Customer")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Customer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Customer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -51,7 +51,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'ItemID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 ItemID
         {
@@ -65,7 +65,7 @@ namespace TorviTro.Models
                 {
                     OnItemIDChanging(value);
                     ReportPropertyChanging("ItemID");
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemID");
                     OnItemIDChanged();
                 }
@@ -78,7 +78,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '收费编号' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 收费编号
         {
@@ -90,7 +90,7 @@ namespace TorviTro.Models
             {
                 On收费编号Changing(value);
                 ReportPropertyChanging("收费编号");
-                _收费编号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _收费编号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("收费编号");
                 On收费编号Changed();
             }
@@ -102,7 +102,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '生产编号' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 生产编号
         {
@@ -114,7 +114,7 @@ namespace TorviTro.Models
             {
                 On生产编号Changing(value);
                 ReportPropertyChanging("生产编号");
-                _生产编号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _生产编号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("生产编号");
                 On生产编号Changed();
             }
@@ -126,7 +126,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '用户名称' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 用户名称
         {
@@ -138,7 +138,7 @@ namespace TorviTro.Models
             {
                 On用户名称Changing(value);
                 ReportPropertyChanging("用户名称");
-                _用户名称 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _用户名称 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("用户名称");
                 On用户名称Changed();
             }
@@ -150,7 +150,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '公司地址' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 公司地址
         {
@@ -162,7 +162,7 @@ namespace TorviTro.Models
             {
                 On公司地址Changing(value);
                 ReportPropertyChanging("公司地址");
-                _公司地址 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _公司地址 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("公司地址");
                 On公司地址Changed();
             }
@@ -174,7 +174,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '用热地址' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 用热地址
         {
@@ -186,7 +186,7 @@ namespace TorviTro.Models
             {
                 On用热地址Changing(value);
                 ReportPropertyChanging("用热地址");
-                _用热地址 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _用热地址 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("用热地址");
                 On用热地址Changed();
             }
@@ -198,7 +198,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '用户类型' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 用户类型
         {
@@ -210,7 +210,7 @@ namespace TorviTro.Models
             {
                 On用户类型Changing(value);
                 ReportPropertyChanging("用户类型");
-                _用户类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _用户类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("用户类型");
                 On用户类型Changed();
             }
@@ -222,7 +222,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '收费性质' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 收费性质
         {
@@ -234,7 +234,7 @@ namespace TorviTro.Models
             {
                 On收费性质Changing(value);
                 ReportPropertyChanging("收费性质");
-                _收费性质 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _收费性质 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("收费性质");
                 On收费性质Changed();
             }
@@ -246,7 +246,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'A面积' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal A面积
         {
@@ -258,7 +258,7 @@ namespace TorviTro.Models
             {
                 OnA面积Changing(value);
                 ReportPropertyChanging("A面积");
-                _A面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _A面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("A面积");
                 OnA面积Changed();
             }
@@ -270,7 +270,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'A超面积' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal A超面积
         {
@@ -282,7 +282,7 @@ namespace TorviTro.Models
             {
                 OnA超面积Changing(value);
                 ReportPropertyChanging("A超面积");
-                _A超面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _A超面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("A超面积");
                 OnA超面积Changed();
             }
@@ -294,7 +294,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'B面积' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal B面积
         {
@@ -306,7 +306,7 @@ namespace TorviTro.Models
             {
                 OnB面积Changing(value);
                 ReportPropertyChanging("B面积");
-                _B面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _B面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("B面积");
                 OnB面积Changed();
             }
@@ -318,7 +318,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'B超面积' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal B超面积
         {
@@ -330,7 +330,7 @@ namespace TorviTro.Models
             {
                 OnB超面积Changing(value);
                 ReportPropertyChanging("B超面积");
-                _B超面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _B超面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("B超面积");
                 OnB超面积Changed();
             }
@@ -342,7 +342,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'A轻体' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal A轻体
         {
@@ -354,7 +354,7 @@ namespace TorviTro.Models
             {
                 OnA轻体Changing(value);
                 ReportPropertyChanging("A轻体");
-                _A轻体 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _A轻体 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("A轻体");
                 OnA轻体Changed();
             }
@@ -366,7 +366,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'B轻体' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal B轻体
         {
@@ -378,7 +378,7 @@ namespace TorviTro.Models
             {
                 OnB轻体Changing(value);
                 ReportPropertyChanging("B轻体");
-                _B轻体 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _B轻体 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("B轻体");
                 OnB轻体Changed();
             }
@@ -390,7 +390,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '有无热水' of type 'Boolean'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Boolean 有无热水
         {
@@ -402,7 +402,7 @@ namespace TorviTro.Models
             {
                 On有无热水Changing(value);
                 ReportPropertyChanging("有无热水");
-                _有无热水 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _有无热水 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("有无热水");
                 On有无热水Changed();
             }
@@ -414,7 +414,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '已销户' of type 'Boolean'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Boolean 已销户
         {
@@ -426,7 +426,7 @@ namespace TorviTro.Models
             {
                 On已销户Changing(value);
                 ReportPropertyChanging("已销户");
-                _已销户 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _已销户 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("已销户");
                 On已销户Changed();
             }
@@ -438,7 +438,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '重点用户' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 重点用户
         {
@@ -450,7 +450,7 @@ namespace TorviTro.Models
             {
                 On重点用户Changing(value);
                 ReportPropertyChanging("重点用户");
-                _重点用户 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _重点用户 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("重点用户");
                 On重点用户Changed();
             }
@@ -462,7 +462,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '帐套性质' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 帐套性质
         {
@@ -474,7 +474,7 @@ namespace TorviTro.Models
             {
                 On帐套性质Changing(value);
                 ReportPropertyChanging("帐套性质");
-                _帐套性质 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _帐套性质 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("帐套性质");
                 On帐套性质Changed();
             }
@@ -486,7 +486,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '热水收费性质' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 热水收费性质
         {
@@ -498,7 +498,7 @@ namespace TorviTro.Models
             {
                 On热水收费性质Changing(value);
                 ReportPropertyChanging("热水收费性质");
-                _热水收费性质 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _热水收费性质 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("热水收费性质");
                 On热水收费性质Changed();
             }
@@ -510,7 +510,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '热力站ID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 热力站ID
         {
@@ -522,7 +522,7 @@ namespace TorviTro.Models
             {
                 On热力站IDChanging(value);
                 ReportPropertyChanging("热力站ID");
-                _热力站ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _热力站ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("热力站ID");
                 On热力站IDChanged();
             }
@@ -534,7 +534,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '热力站名称' of type 'String'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String 热力站名称
         {
@@ -546,7 +546,7 @@ namespace TorviTro.Models
             {
                 On热力站名称Changing(value);
                 ReportPropertyChanging("热力站名称");
-                _热力站名称 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _热力站名称 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("热力站名称");
                 On热力站名称Changed();
             }
@@ -558,7 +558,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'DevItemId' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DevItemId
         {
@@ -570,7 +570,7 @@ namespace TorviTro.Models
             {
                 OnDevItemIdChanging(value);
                 ReportPropertyChanging("DevItemId");
-                _DevItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DevItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DevItemId");
                 OnDevItemIdChanged();
             }
@@ -582,7 +582,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'DevStationId' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DevStationId
         {
@@ -594,7 +594,7 @@ namespace TorviTro.Models
             {
                 OnDevStationIdChanging(value);
                 ReportPropertyChanging("DevStationId");
-                _DevStationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DevStationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DevStationId");
                 OnDevStationIdChanged();
             }
@@ -613,16 +613,16 @@ namespace TorviTro.Models
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "StationCustomer", "Station")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "StationCustomer", "Station")]
         public Station Station
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station").Value = value;
             }
         }
         /// <summary>
@@ -630,17 +630,17 @@ namespace TorviTro.Models
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Station> StationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Station> StationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Station>("xz2013_newModel.StationCustomer", "Station", value);
                 }
             }
         }
@@ -655,10 +655,10 @@ namespace TorviTro.Models
     /// <summary>
     /// 热力站参考热指标修改日志
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="HeatIndexAudit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="HeatIndexAudit")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class HeatIndexAudit : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class HeatIndexAudit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -686,7 +686,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'HeatIndexAutidId' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 HeatIndexAutidId
         {
@@ -700,7 +700,7 @@ namespace TorviTro.Models
                 {
                     OnHeatIndexAutidIdChanging(value);
                     ReportPropertyChanging("HeatIndexAutidId");
-                    _HeatIndexAutidId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _HeatIndexAutidId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("HeatIndexAutidId");
                     OnHeatIndexAutidIdChanged();
                 }
@@ -713,7 +713,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '热力站ID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 热力站ID
         {
@@ -725,7 +725,7 @@ namespace TorviTro.Models
             {
                 On热力站IDChanging(value);
                 ReportPropertyChanging("热力站ID");
-                _热力站ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _热力站ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("热力站ID");
                 On热力站IDChanged();
             }
@@ -737,7 +737,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '参考热指标' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal 参考热指标
         {
@@ -749,7 +749,7 @@ namespace TorviTro.Models
             {
                 On参考热指标Changing(value);
                 ReportPropertyChanging("参考热指标");
-                _参考热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _参考热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("参考热指标");
                 On参考热指标Changed();
             }
@@ -761,7 +761,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'UpdatedAt' of type 'DateTime'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.DateTime UpdatedAt
         {
@@ -773,7 +773,7 @@ namespace TorviTro.Models
             {
                 OnUpdatedAtChanging(value);
                 ReportPropertyChanging("UpdatedAt");
-                _UpdatedAt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedAt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedAt");
                 OnUpdatedAtChanged();
             }
@@ -785,7 +785,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'UpdatedByUserId' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 UpdatedByUserId
         {
@@ -797,7 +797,7 @@ namespace TorviTro.Models
             {
                 OnUpdatedByUserIdChanging(value);
                 ReportPropertyChanging("UpdatedByUserId");
-                _UpdatedByUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedByUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedByUserId");
                 OnUpdatedByUserIdChanged();
             }
@@ -816,10 +816,10 @@ namespace TorviTro.Models
     /// <summary>
     /// 热源站供热量
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="HeatSourceAccuHistory")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="HeatSourceAccuHistory")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class HeatSourceAccuHistory : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class HeatSourceAccuHistory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -843,7 +843,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'ItemID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 ItemID
         {
@@ -857,7 +857,7 @@ namespace TorviTro.Models
                 {
                     OnItemIDChanging(value);
                     ReportPropertyChanging("ItemID");
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemID");
                     OnItemIDChanged();
                 }
@@ -870,7 +870,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '日期' of type 'DateTime'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.DateTime 日期
         {
@@ -882,7 +882,7 @@ namespace TorviTro.Models
             {
                 On日期Changing(value);
                 ReportPropertyChanging("日期");
-                _日期 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _日期 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("日期");
                 On日期Changed();
             }
@@ -894,7 +894,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '生产热源ID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 生产热源ID
         {
@@ -906,7 +906,7 @@ namespace TorviTro.Models
             {
                 On生产热源IDChanging(value);
                 ReportPropertyChanging("生产热源ID");
-                _生产热源ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _生产热源ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("生产热源ID");
                 On生产热源IDChanged();
             }
@@ -918,7 +918,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '日累计热量' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 日累计热量
         {
@@ -930,7 +930,7 @@ namespace TorviTro.Models
             {
                 On日累计热量Changing(value);
                 ReportPropertyChanging("日累计热量");
-                _日累计热量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _日累计热量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("日累计热量");
                 On日累计热量Changed();
             }
@@ -942,7 +942,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '机组号' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 机组号
         {
@@ -954,7 +954,7 @@ namespace TorviTro.Models
             {
                 On机组号Changing(value);
                 ReportPropertyChanging("机组号");
-                _机组号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _机组号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("机组号");
                 On机组号Changed();
             }
@@ -966,7 +966,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '今日热价' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日热价
         {
@@ -978,7 +978,7 @@ namespace TorviTro.Models
             {
                 On今日热价Changing(value);
                 ReportPropertyChanging("今日热价");
-                _今日热价 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日热价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日热价");
                 On今日热价Changed();
             }
@@ -990,7 +990,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '供暖季GJ' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 供暖季GJ
         {
@@ -1002,7 +1002,7 @@ namespace TorviTro.Models
             {
                 On供暖季GJChanging(value);
                 ReportPropertyChanging("供暖季GJ");
-                _供暖季GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季GJ");
                 On供暖季GJChanged();
             }
@@ -1014,7 +1014,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '供暖季热价' of type 'Decimal'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 供暖季热价
         {
@@ -1026,7 +1026,7 @@ namespace TorviTro.Models
             {
                 On供暖季热价Changing(value);
                 ReportPropertyChanging("供暖季热价");
-                _供暖季热价 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季热价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季热价");
                 On供暖季热价Changed();
             }
@@ -1045,16 +1045,16 @@ namespace TorviTro.Models
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "HeatSourceAccuHistoryHeatSource", "HeatSource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "HeatSourceAccuHistoryHeatSource", "HeatSource")]
         public HeatSource HeatSource
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource").Value = value;
             }
         }
         /// <summary>
@@ -1062,17 +1062,17 @@ namespace TorviTro.Models
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<HeatSource> HeatSourceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<HeatSource> HeatSourceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HeatSource>("xz2013_newModel.HeatSourceAccuHistoryHeatSource", "HeatSource", value);
                 }
             }
         }
@@ -1087,10 +1087,10 @@ namespace TorviTro.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="heatsourceCapacity")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="heatsourceCapacity")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class heatsourceCapacity : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class heatsourceCapacity : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -1111,7 +1111,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property 'ItemId' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 ItemId
         {
@@ -1125,7 +1125,7 @@ namespace TorviTro.Models
                 {
                     OnItemIdChanging(value);
                     ReportPropertyChanging("ItemId");
-                    _ItemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemId");
                     OnItemIdChanged();
                 }
@@ -1138,7 +1138,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '生产热源ID' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 生产热源ID
         {
@@ -1150,7 +1150,7 @@ namespace TorviTro.Models
             {
                 On生产热源IDChanging(value);
                 ReportPropertyChanging("生产热源ID");
-                _生产热源ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _生产热源ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("生产热源ID");
                 On生产热源IDChanged();
             }
@@ -1162,7 +1162,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '供热能力GJ' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 供热能力GJ
         {
@@ -1174,7 +1174,7 @@ namespace TorviTro.Models
             {
                 On供热能力GJChanging(value);
                 ReportPropertyChanging("供热能力GJ");
-                _供热能力GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供热能力GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供热能力GJ");
                 On供热能力GJChanged();
             }
@@ -1186,7 +1186,7 @@ namespace TorviTro.Models
         /// <summary>
         /// Primitive property '已出力GJ' of type 'Int32'.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 已出力GJ
         {
@@ -1198,7 +1198,7 @@ namespace TorviTro.Models
             {
                 On已出力GJChanging(value);
                 ReportPropertyChanging("已出力GJ");
-                _已出力GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _已出力GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("已出力GJ");
                 On已出力GJChanged();
             }
@@ -1217,16 +1217,16 @@ namespace TorviTro.Models
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "heatsourceCapacityHeatSource", "HeatSource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "heatsourceCapacityHeatSource", "HeatSource")]
         public HeatSource HeatSource
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource").Value = value;
             }
         }
         /// <summary>
@@ -1234,17 +1234,17 @@ namespace TorviTro.Models
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<HeatSource> HeatSourceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<HeatSource> HeatSourceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HeatSource>("xz2013_newModel.heatsourceCapacityHeatSource", "HeatSource", value);
                 }
             }
         }

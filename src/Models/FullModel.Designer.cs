@@ -7,8 +7,8 @@ namespace TorviTro.Models
     /// </summary>
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TemperatureAudit")]
-    public partial class TemperatureAudit : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TemperatureAudit")]
+    public partial class TemperatureAudit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TemperatureAuditId
         {
@@ -50,7 +50,7 @@ namespace TorviTro.Models
                 {
                     OnTemperatureAuditIdChanging(value);
                     ReportPropertyChanging("TemperatureAuditId");
-                    _TemperatureAuditId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TemperatureAuditId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TemperatureAuditId");
                     OnTemperatureAuditIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Temperature
         {
@@ -75,7 +75,7 @@ namespace TorviTro.Models
             {
                 OnTemperatureChanging(value);
                 ReportPropertyChanging("Temperature");
-                _Temperature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Temperature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Temperature");
                 OnTemperatureChanged();
             }
@@ -87,7 +87,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdatedAt
         {
@@ -99,7 +99,7 @@ namespace TorviTro.Models
             {
                 OnUpdatedAtChanging(value);
                 ReportPropertyChanging("UpdatedAt");
-                _UpdatedAt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedAt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedAt");
                 OnUpdatedAtChanged();
             }
@@ -111,7 +111,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UpdatedByUserId
         {
@@ -123,7 +123,7 @@ namespace TorviTro.Models
             {
                 OnUpdatedByUserIdChanging(value);
                 ReportPropertyChanging("UpdatedByUserId");
-                _UpdatedByUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdatedByUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdatedByUserId");
                 OnUpdatedByUserIdChanged();
             }
@@ -142,8 +142,8 @@ namespace TorviTro.Models
     /// </summary>
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TotalNetHistory")]
-    public partial class TotalNetHistory : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TotalNetHistory")]
+    public partial class TotalNetHistory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -165,7 +165,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ItemID
         {
@@ -179,7 +179,7 @@ namespace TorviTro.Models
                 {
                     OnItemIDChanging(value);
                     ReportPropertyChanging("ItemID");
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemID");
                     OnItemIDChanged();
                 }
@@ -192,7 +192,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 总面积
         {
@@ -203,7 +203,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("总面积");
-                _总面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总面积");
             }
         }
@@ -212,7 +212,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总瞬时热量
         {
@@ -223,7 +223,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("总瞬时热量");
-                _总瞬时热量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总瞬时热量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总瞬时热量");
             }
         }
@@ -232,7 +232,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总瞬时流量
         {
@@ -243,7 +243,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("总瞬时流量");
-                _总瞬时流量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总瞬时流量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总瞬时流量");
             }
         }
@@ -252,7 +252,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 万平方米流量
         {
@@ -263,7 +263,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("万平方米流量");
-                _万平方米流量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _万平方米流量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("万平方米流量");
             }
         }
@@ -272,7 +272,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 累计GJ
         {
@@ -283,7 +283,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("累计GJ");
-                _累计GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _累计GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("累计GJ");
             }
         }
@@ -292,7 +292,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 计划GJ
         {
@@ -303,7 +303,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("计划GJ");
-                _计划GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划GJ");
             }
         }
@@ -312,7 +312,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 时间
         {
@@ -323,7 +323,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("时间");
-                _时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("时间");
             }
         }
@@ -332,7 +332,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 计划供热面积
         {
@@ -343,7 +343,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("计划供热面积");
-                _计划供热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划供热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划供热面积");
             }
         }
@@ -352,7 +352,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 实际供热面积
         {
@@ -363,7 +363,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("实际供热面积");
-                _实际供热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际供热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际供热面积");
             }
         }
@@ -372,7 +372,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 计划停热面积
         {
@@ -383,7 +383,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("计划停热面积");
-                _计划停热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划停热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划停热面积");
             }
         }
@@ -392,7 +392,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 实际停热面积
         {
@@ -403,7 +403,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("实际停热面积");
-                _实际停热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际停热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际停热面积");
             }
         }
@@ -412,7 +412,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 供暖季累计GJ
         {
@@ -423,7 +423,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("供暖季累计GJ");
-                _供暖季累计GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计GJ");
             }
         }
@@ -432,7 +432,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划热指标
         {
@@ -443,7 +443,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("计划热指标");
-                _计划热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划热指标");
             }
         }
@@ -452,7 +452,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 参考热指标
         {
@@ -463,7 +463,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("参考热指标");
-                _参考热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _参考热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("参考热指标");
             }
         }
@@ -472,7 +472,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 供暖季累计单耗
         {
@@ -483,7 +483,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("供暖季累计单耗");
-                _供暖季累计单耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计单耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计单耗");
             }
         }
@@ -492,7 +492,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 当日累计单耗
         {
@@ -503,7 +503,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("当日累计单耗");
-                _当日累计单耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _当日累计单耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("当日累计单耗");
             }
         }
@@ -512,7 +512,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日热价
         {
@@ -523,7 +523,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("今日热价");
-                _今日热价 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日热价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日热价");
             }
         }
@@ -532,7 +532,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 供暖季热价
         {
@@ -543,7 +543,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("供暖季热价");
-                _供暖季热价 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季热价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季热价");
             }
         }
@@ -552,7 +552,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 核算GJ
         {
@@ -563,7 +563,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("核算GJ");
-                _核算GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _核算GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("核算GJ");
             }
         }
@@ -572,7 +572,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 核算热指标
         {
@@ -583,7 +583,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("核算热指标");
-                _核算热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _核算热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("核算热指标");
             }
         }
@@ -592,7 +592,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际热指标
         {
@@ -603,7 +603,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("实际热指标");
-                _实际热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际热指标");
             }
         }
@@ -612,7 +612,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日计划Area
         {
@@ -623,7 +623,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("今日计划Area");
-                _今日计划Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日计划Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日计划Area");
             }
         }
@@ -632,7 +632,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日投入Area
         {
@@ -643,7 +643,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("今日投入Area");
-                _今日投入Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日投入Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日投入Area");
             }
         }
@@ -652,7 +652,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 面积计划类别
         {
@@ -663,7 +663,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("面积计划类别");
-                _面积计划类别 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _面积计划类别 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("面积计划类别");
             }
         }
@@ -672,7 +672,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 面积操作类型
         {
@@ -683,7 +683,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("面积操作类型");
-                _面积操作类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _面积操作类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("面积操作类型");
             }
         }
@@ -692,7 +692,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划多耗
         {
@@ -703,7 +703,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("计划多耗");
-                _计划多耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划多耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划多耗");
             }
         }
@@ -712,7 +712,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 核算多耗
         {
@@ -723,7 +723,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("核算多耗");
-                _核算多耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _核算多耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("核算多耗");
             }
         }
@@ -739,8 +739,8 @@ namespace TorviTro.Models
     /// </summary>
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TotalNetIndexHistory")]
-    public partial class TotalNetIndexHistory : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="TotalNetIndexHistory")]
+    public partial class TotalNetIndexHistory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -762,7 +762,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ItemID
         {
@@ -776,7 +776,7 @@ namespace TorviTro.Models
                 {
                     OnItemIDChanging(value);
                     ReportPropertyChanging("ItemID");
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemID");
                     OnItemIDChanged();
                 }
@@ -789,7 +789,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际热指标
         {
@@ -800,7 +800,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("实际热指标");
-                _实际热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际热指标");
             }
         }
@@ -809,7 +809,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际热指标10
         {
@@ -820,7 +820,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("实际热指标10");
-                _实际热指标10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际热指标10");
             }
         }
@@ -829,7 +829,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 参考热指标
         {
@@ -840,7 +840,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("参考热指标");
-                _参考热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _参考热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("参考热指标");
             }
         }
@@ -849,7 +849,7 @@ namespace TorviTro.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> 年度
         {
@@ -860,7 +860,7 @@ namespace TorviTro.Models
             set
             {
                 ReportPropertyChanging("年度");
-                _年度 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _年度 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("年度");
             }
         }

@@ -10,10 +10,10 @@ namespace TorviTro.Models
     /// <KeyProperties>
     /// ItemID
     /// </KeyProperties>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="Managership")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="Managership")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Managership : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Managership : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -38,7 +38,7 @@ namespace TorviTro.Models
         /// the context and must be unique.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ItemID
         {
             get
@@ -59,7 +59,7 @@ namespace TorviTro.Models
                     ReportPropertyChanging("ItemID");
                     // SetValidValue with a non-nullable Int32 only passes the value through,
                     // because an int cannot be null.
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ItemID");
                     OnItemIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace TorviTro.Models
         partial void OnItemIDChanging(global::System.Int32 value);
         partial void OnItemIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 管理单位
         {
@@ -86,7 +86,7 @@ namespace TorviTro.Models
                 ReportPropertyChanging("管理单位");
                 // The second argument, true, lets the string be null, which matches
                 // IsNullable=true on the column. With false, a null would be rejected.
-                _管理单位 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _管理单位 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("管理单位");
                 OnNameChanged();
             }
@@ -99,7 +99,7 @@ namespace TorviTro.Models
         partial void OnNameChanging(global::System.String value);
         partial void OnNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 公司ID
         {
@@ -113,7 +113,7 @@ namespace TorviTro.Models
                 // leaves the field and the tracking state untouched.
                 OnSuborgNumberChanging(value);
                 ReportPropertyChanging("公司ID");
-                _公司ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _公司ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("公司ID");
                 OnSuborgNumberChanged();
             }
@@ -126,7 +126,7 @@ namespace TorviTro.Models
         partial void OnSuborgNumberChanging(Nullable<global::System.Int32> value);
         partial void OnSuborgNumberChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 公司
         {
@@ -138,7 +138,7 @@ namespace TorviTro.Models
             {
                 On公司Changing(value);
                 ReportPropertyChanging("公司");
-                _公司 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _公司 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("公司");
                 On公司Changed();
             }
@@ -147,7 +147,7 @@ namespace TorviTro.Models
         partial void On公司Changing(global::System.String value);
         partial void On公司Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 备注
         {
@@ -159,7 +159,7 @@ namespace TorviTro.Models
             {
                 On备注Changing(value);
                 ReportPropertyChanging("备注");
-                _备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("备注");
                 On备注Changed();
             }
@@ -168,7 +168,7 @@ namespace TorviTro.Models
         partial void On备注Changing(global::System.String value);
         partial void On备注Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总面积
         {
@@ -180,7 +180,7 @@ namespace TorviTro.Models
             {
                 On总面积Changing(value);
                 ReportPropertyChanging("总面积");
-                _总面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总面积");
                 On总面积Changed();
             }
@@ -189,7 +189,7 @@ namespace TorviTro.Models
         partial void On总面积Changing(Nullable<global::System.Decimal> value);
         partial void On总面积Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划供热面积
         {
@@ -201,7 +201,7 @@ namespace TorviTro.Models
             {
                 On计划供热面积Changing(value);
                 ReportPropertyChanging("计划供热面积");
-                _计划供热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划供热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划供热面积");
                 On计划供热面积Changed();
             }
@@ -210,7 +210,7 @@ namespace TorviTro.Models
         partial void On计划供热面积Changing(Nullable<global::System.Decimal> value);
         partial void On计划供热面积Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际供热面积
         {
@@ -222,7 +222,7 @@ namespace TorviTro.Models
             {
                 On实际供热面积Changing(value);
                 ReportPropertyChanging("实际供热面积");
-                _实际供热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际供热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际供热面积");
                 On实际供热面积Changed();
             }
@@ -231,7 +231,7 @@ namespace TorviTro.Models
         partial void On实际供热面积Changing(Nullable<global::System.Decimal> value);
         partial void On实际供热面积Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划停热面积
         {
@@ -243,7 +243,7 @@ namespace TorviTro.Models
             {
                 On计划停热面积Changing(value);
                 ReportPropertyChanging("计划停热面积");
-                _计划停热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划停热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划停热面积");
                 On计划停热面积Changed();
             }
@@ -252,7 +252,7 @@ namespace TorviTro.Models
         partial void On计划停热面积Changing(Nullable<global::System.Decimal> value);
         partial void On计划停热面积Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际停热面积
         {
@@ -264,7 +264,7 @@ namespace TorviTro.Models
             {
                 On实际停热面积Changing(value);
                 ReportPropertyChanging("实际停热面积");
-                _实际停热面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际停热面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际停热面积");
                 On实际停热面积Changed();
             }
@@ -273,7 +273,7 @@ namespace TorviTro.Models
         partial void On实际停热面积Changing(Nullable<global::System.Decimal> value);
         partial void On实际停热面积Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 供暖季累计GJ
         {
@@ -287,7 +287,7 @@ namespace TorviTro.Models
             {
                 On供暖季累计GJChanging(value);
                 ReportPropertyChanging("供暖季累计GJ");
-                _供暖季累计GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计GJ");
                 On供暖季累计GJChanged();
             }
@@ -296,7 +296,7 @@ namespace TorviTro.Models
         partial void On供暖季累计GJChanging(Nullable<global::System.Int32> value);
         partial void On供暖季累计GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日累计GJ_JK
         {
@@ -308,7 +308,7 @@ namespace TorviTro.Models
             {
                 On今日累计GJ_JKChanging(value);
                 ReportPropertyChanging("今日累计GJ_JK");
-                _今日累计GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日累计GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日累计GJ_JK");
                 On今日累计GJ_JKChanged();
             }
@@ -317,7 +317,7 @@ namespace TorviTro.Models
         partial void On今日累计GJ_JKChanging(Nullable<global::System.Decimal> value);
         partial void On今日累计GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日累计GJ
         {
@@ -329,7 +329,7 @@ namespace TorviTro.Models
             {
                 On今日累计GJChanging(value);
                 ReportPropertyChanging("今日累计GJ");
-                _今日累计GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日累计GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日累计GJ");
                 On今日累计GJChanged();
             }
@@ -338,7 +338,7 @@ namespace TorviTro.Models
         partial void On今日累计GJChanging(Nullable<global::System.Decimal> value);
         partial void On今日累计GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日计划GJ_JK
         {
@@ -350,7 +350,7 @@ namespace TorviTro.Models
             {
                 On今日计划GJ_JKChanging(value);
                 ReportPropertyChanging("今日计划GJ_JK");
-                _今日计划GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日计划GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日计划GJ_JK");
                 On今日计划GJ_JKChanged();
             }
@@ -359,7 +359,7 @@ namespace TorviTro.Models
         partial void On今日计划GJ_JKChanging(Nullable<global::System.Decimal> value);
         partial void On今日计划GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日计划GJ
         {
@@ -371,7 +371,7 @@ namespace TorviTro.Models
             {
                 On今日计划GJChanging(value);
                 ReportPropertyChanging("今日计划GJ");
-                _今日计划GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日计划GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日计划GJ");
                 On今日计划GJChanged();
             }
@@ -380,7 +380,7 @@ namespace TorviTro.Models
         partial void On今日计划GJChanging(Nullable<global::System.Decimal> value);
         partial void On今日计划GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 万平方米流量
         {
@@ -392,7 +392,7 @@ namespace TorviTro.Models
             {
                 On万平方米流量Changing(value);
                 ReportPropertyChanging("万平方米流量");
-                _万平方米流量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _万平方米流量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("万平方米流量");
                 On万平方米流量Changed();
             }
@@ -401,7 +401,7 @@ namespace TorviTro.Models
         partial void On万平方米流量Changing(Nullable<global::System.Decimal> value);
         partial void On万平方米流量Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 供暖季累计单耗
         {
@@ -413,7 +413,7 @@ namespace TorviTro.Models
             {
                 On供暖季累计单耗Changing(value);
                 ReportPropertyChanging("供暖季累计单耗");
-                _供暖季累计单耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计单耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计单耗");
                 On供暖季累计单耗Changed();
             }
@@ -422,7 +422,7 @@ namespace TorviTro.Models
         partial void On供暖季累计单耗Changing(Nullable<global::System.Decimal> value);
         partial void On供暖季累计单耗Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总瞬时流量
         {
@@ -434,7 +434,7 @@ namespace TorviTro.Models
             {
                 On总瞬时流量Changing(value);
                 ReportPropertyChanging("总瞬时流量");
-                _总瞬时流量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总瞬时流量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总瞬时流量");
                 On总瞬时流量Changed();
             }
@@ -443,7 +443,7 @@ namespace TorviTro.Models
         partial void On总瞬时流量Changing(Nullable<global::System.Decimal> value);
         partial void On总瞬时流量Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总瞬时热量
         {
@@ -455,7 +455,7 @@ namespace TorviTro.Models
             {
                 On总瞬时热量Changing(value);
                 ReportPropertyChanging("总瞬时热量");
-                _总瞬时热量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总瞬时热量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总瞬时热量");
                 On总瞬时热量Changed();
             }
@@ -464,7 +464,7 @@ namespace TorviTro.Models
         partial void On总瞬时热量Changing(Nullable<global::System.Decimal> value);
         partial void On总瞬时热量Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际热指标
         {
@@ -476,7 +476,7 @@ namespace TorviTro.Models
             {
                 On实际热指标Changing(value);
                 ReportPropertyChanging("实际热指标");
-                _实际热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际热指标");
                 On实际热指标Changed();
             }
@@ -485,7 +485,7 @@ namespace TorviTro.Models
         partial void On实际热指标Changing(Nullable<global::System.Decimal> value);
         partial void On实际热指标Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日计划Area
         {
@@ -497,7 +497,7 @@ namespace TorviTro.Models
             {
                 On今日计划AreaChanging(value);
                 ReportPropertyChanging("今日计划Area");
-                _今日计划Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日计划Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日计划Area");
                 On今日计划AreaChanged();
             }
@@ -506,7 +506,7 @@ namespace TorviTro.Models
         partial void On今日计划AreaChanging(Nullable<global::System.Decimal> value);
         partial void On今日计划AreaChanged();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 今日投入Area
         {
@@ -518,7 +518,7 @@ namespace TorviTro.Models
             {
                 On今日投入AreaChanging(value);
                 ReportPropertyChanging("今日投入Area");
-                _今日投入Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _今日投入Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("今日投入Area");
                 On今日投入AreaChanged();
             }
@@ -527,7 +527,7 @@ namespace TorviTro.Models
         partial void On今日投入AreaChanging(Nullable<global::System.Decimal> value);
         partial void On今日投入AreaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 核算热指标
         {
@@ -539,7 +539,7 @@ namespace TorviTro.Models
             {
                 On核算热指标Changing(value);
                 ReportPropertyChanging("核算热指标");
-                _核算热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _核算热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("核算热指标");
                 On核算热指标Changed();
             }
@@ -548,7 +548,7 @@ namespace TorviTro.Models
         partial void On核算热指标Changing(Nullable<global::System.Decimal> value);
         partial void On核算热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 预估采暖季热指标
         {
@@ -560,7 +560,7 @@ namespace TorviTro.Models
             {
                 On预估采暖季热指标Changing(value);
                 ReportPropertyChanging("预估采暖季热指标");
-                _预估采暖季热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _预估采暖季热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("预估采暖季热指标");
                 On预估采暖季热指标Changed();
             }
@@ -569,7 +569,7 @@ namespace TorviTro.Models
         partial void On预估采暖季热指标Changing(Nullable<global::System.Decimal> value);
         partial void On预估采暖季热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Area_JK
         {
@@ -581,7 +581,7 @@ namespace TorviTro.Models
             {
                 OnArea_JKChanging(value);
                 ReportPropertyChanging("Area_JK");
-                _Area_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Area_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Area_JK");
                 OnArea_JKChanged();
             }
@@ -590,7 +590,7 @@ namespace TorviTro.Models
         partial void OnArea_JKChanging(Nullable<global::System.Decimal> value);
         partial void OnArea_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 参考热指标
         {
@@ -602,7 +602,7 @@ namespace TorviTro.Models
             {
                 On参考热指标Changing(value);
                 ReportPropertyChanging("参考热指标");
-                _参考热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _参考热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("参考热指标");
                 On参考热指标Changed();
             }
@@ -611,7 +611,7 @@ namespace TorviTro.Models
         partial void On参考热指标Changing(Nullable<global::System.Decimal> value);
         partial void On参考热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划热指标
         {
@@ -623,7 +623,7 @@ namespace TorviTro.Models
             {
                 On计划热指标Changing(value);
                 ReportPropertyChanging("计划热指标");
-                _计划热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划热指标");
                 On计划热指标Changed();
             }
@@ -632,7 +632,7 @@ namespace TorviTro.Models
         partial void On计划热指标Changing(Nullable<global::System.Decimal> value);
         partial void On计划热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 面积计划类别
         {
@@ -644,7 +644,7 @@ namespace TorviTro.Models
             {
                 On面积计划类别Changing(value);
                 ReportPropertyChanging("面积计划类别");
-                _面积计划类别 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _面积计划类别 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("面积计划类别");
                 On面积计划类别Changed();
             }
@@ -653,7 +653,7 @@ namespace TorviTro.Models
         partial void On面积计划类别Changing(global::System.String value);
         partial void On面积计划类别Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 面积操作类型
         {
@@ -665,7 +665,7 @@ namespace TorviTro.Models
             {
                 On面积操作类型Changing(value);
                 ReportPropertyChanging("面积操作类型");
-                _面积操作类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _面积操作类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("面积操作类型");
                 On面积操作类型Changed();
             }
@@ -674,7 +674,7 @@ namespace TorviTro.Models
         partial void On面积操作类型Changing(global::System.String value);
         partial void On面积操作类型Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日计划热指标
         {
@@ -686,7 +686,7 @@ namespace TorviTro.Models
             {
                 On昨日计划热指标Changing(value);
                 ReportPropertyChanging("昨日计划热指标");
-                _昨日计划热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日计划热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日计划热指标");
                 On昨日计划热指标Changed();
             }
@@ -695,7 +695,7 @@ namespace TorviTro.Models
         partial void On昨日计划热指标Changing(Nullable<global::System.Decimal> value);
         partial void On昨日计划热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日实际热指标
         {
@@ -707,7 +707,7 @@ namespace TorviTro.Models
             {
                 On昨日实际热指标Changing(value);
                 ReportPropertyChanging("昨日实际热指标");
-                _昨日实际热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日实际热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日实际热指标");
                 On昨日实际热指标Changed();
             }
@@ -716,7 +716,7 @@ namespace TorviTro.Models
         partial void On昨日实际热指标Changing(Nullable<global::System.Decimal> value);
         partial void On昨日实际热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日核算热指标
         {
@@ -728,7 +728,7 @@ namespace TorviTro.Models
             {
                 On昨日核算热指标Changing(value);
                 ReportPropertyChanging("昨日核算热指标");
-                _昨日核算热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日核算热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日核算热指标");
                 On昨日核算热指标Changed();
             }
@@ -737,7 +737,7 @@ namespace TorviTro.Models
         partial void On昨日核算热指标Changing(Nullable<global::System.Decimal> value);
         partial void On昨日核算热指标Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日累计GJ
         {
@@ -749,7 +749,7 @@ namespace TorviTro.Models
             {
                 On昨日累计GJChanging(value);
                 ReportPropertyChanging("昨日累计GJ");
-                _昨日累计GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日累计GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日累计GJ");
                 On昨日累计GJChanged();
             }
@@ -758,7 +758,7 @@ namespace TorviTro.Models
         partial void On昨日累计GJChanging(Nullable<global::System.Decimal> value);
         partial void On昨日累计GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日计划GJ
         {
@@ -770,7 +770,7 @@ namespace TorviTro.Models
             {
                 On昨日计划GJChanging(value);
                 ReportPropertyChanging("昨日计划GJ");
-                _昨日计划GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日计划GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日计划GJ");
                 On昨日计划GJChanged();
             }
@@ -779,7 +779,7 @@ namespace TorviTro.Models
         partial void On昨日计划GJChanging(Nullable<global::System.Decimal> value);
         partial void On昨日计划GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 预估采暖季单耗
         {
@@ -791,7 +791,7 @@ namespace TorviTro.Models
             {
                 On预估采暖季单耗Changing(value);
                 ReportPropertyChanging("预估采暖季单耗");
-                _预估采暖季单耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _预估采暖季单耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("预估采暖季单耗");
                 On预估采暖季单耗Changed();
             }
@@ -800,7 +800,7 @@ namespace TorviTro.Models
         partial void On预估采暖季单耗Changing(Nullable<global::System.Decimal> value);
         partial void On预估采暖季单耗Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日计划Area
         {
@@ -812,7 +812,7 @@ namespace TorviTro.Models
             {
                 On昨日计划AreaChanging(value);
                 ReportPropertyChanging("昨日计划Area");
-                _昨日计划Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日计划Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日计划Area");
                 On昨日计划AreaChanged();
             }
@@ -821,7 +821,7 @@ namespace TorviTro.Models
         partial void On昨日计划AreaChanging(Nullable<global::System.Decimal> value);
         partial void On昨日计划AreaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日投入Area
         {
@@ -833,7 +833,7 @@ namespace TorviTro.Models
             {
                 On昨日投入AreaChanging(value);
                 ReportPropertyChanging("昨日投入Area");
-                _昨日投入Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日投入Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日投入Area");
                 On昨日投入AreaChanged();
             }
@@ -842,7 +842,7 @@ namespace TorviTro.Models
         partial void On昨日投入AreaChanging(Nullable<global::System.Decimal> value);
         partial void On昨日投入AreaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 截止昨日计划Area
         {
@@ -854,7 +854,7 @@ namespace TorviTro.Models
             {
                 On截止昨日计划AreaChanging(value);
                 ReportPropertyChanging("截止昨日计划Area");
-                _截止昨日计划Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _截止昨日计划Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("截止昨日计划Area");
                 On截止昨日计划AreaChanged();
             }
@@ -863,7 +863,7 @@ namespace TorviTro.Models
         partial void On截止昨日计划AreaChanging(Nullable<global::System.Decimal> value);
         partial void On截止昨日计划AreaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 截止昨日实际Area
         {
@@ -875,7 +875,7 @@ namespace TorviTro.Models
             {
                 On截止昨日实际AreaChanging(value);
                 ReportPropertyChanging("截止昨日实际Area");
-                _截止昨日实际Area = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _截止昨日实际Area = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("截止昨日实际Area");
                 On截止昨日实际AreaChanged();
             }
@@ -884,7 +884,7 @@ namespace TorviTro.Models
         partial void On截止昨日实际AreaChanging(Nullable<global::System.Decimal> value);
         partial void On截止昨日实际AreaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日核算GJ_JK
         {
@@ -896,7 +896,7 @@ namespace TorviTro.Models
             {
                 On昨日核算GJ_JKChanging(value);
                 ReportPropertyChanging("昨日核算GJ_JK");
-                _昨日核算GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日核算GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日核算GJ_JK");
                 On昨日核算GJ_JKChanged();
             }
@@ -905,7 +905,7 @@ namespace TorviTro.Models
         partial void On昨日核算GJ_JKChanging(Nullable<global::System.Decimal> value);
         partial void On昨日核算GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日核算GJ
         {
@@ -917,7 +917,7 @@ namespace TorviTro.Models
             {
                 On昨日核算GJChanging(value);
                 ReportPropertyChanging("昨日核算GJ");
-                _昨日核算GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日核算GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日核算GJ");
                 On昨日核算GJChanged();
             }
@@ -929,7 +929,7 @@ namespace TorviTro.Models
         /// <summary>
         /// 时间 is the only date on the record. It is nullable, so a record may have no timestamp.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 时间
         {
@@ -941,7 +941,7 @@ namespace TorviTro.Models
             {
                 On时间Changing(value);
                 ReportPropertyChanging("时间");
-                _时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("时间");
                 On时间Changed();
             }
@@ -950,7 +950,7 @@ namespace TorviTro.Models
         partial void On时间Changing(Nullable<global::System.DateTime> value);
         partial void On时间Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 日单耗
         {
@@ -962,7 +962,7 @@ namespace TorviTro.Models
             {
                 On日单耗Changing(value);
                 ReportPropertyChanging("日单耗");
-                _日单耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _日单耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("日单耗");
                 On日单耗Changed();
             }
@@ -971,7 +971,7 @@ namespace TorviTro.Models
         partial void On日单耗Changing(Nullable<global::System.Decimal> value);
         partial void On日单耗Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日累计GJ_JK
         {
@@ -983,7 +983,7 @@ namespace TorviTro.Models
             {
                 On昨日累计GJ_JKChanging(value);
                 ReportPropertyChanging("昨日累计GJ_JK");
-                _昨日累计GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日累计GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日累计GJ_JK");
                 On昨日累计GJ_JKChanged();
             }
@@ -992,7 +992,7 @@ namespace TorviTro.Models
         partial void On昨日累计GJ_JKChanging(Nullable<global::System.Decimal> value);
         partial void On昨日累计GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 昨日计划GJ_JK
         {
@@ -1004,7 +1004,7 @@ namespace TorviTro.Models
             {
                 On昨日计划GJ_JKChanging(value);
                 ReportPropertyChanging("昨日计划GJ_JK");
-                _昨日计划GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _昨日计划GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("昨日计划GJ_JK");
                 On昨日计划GJ_JKChanged();
             }
@@ -1013,7 +1013,7 @@ namespace TorviTro.Models
         partial void On昨日计划GJ_JKChanging(Nullable<global::System.Decimal> value);
         partial void On昨日计划GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 预计全天GJ
         {
@@ -1025,7 +1025,7 @@ namespace TorviTro.Models
             {
                 On预计全天GJChanging(value);
                 ReportPropertyChanging("预计全天GJ");
-                _预计全天GJ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _预计全天GJ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("预计全天GJ");
                 On预计全天GJChanged();
             }
@@ -1034,7 +1034,7 @@ namespace TorviTro.Models
         partial void On预计全天GJChanging(Nullable<global::System.Decimal> value);
         partial void On预计全天GJChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 供暖季累计单耗_JK
         {
@@ -1046,7 +1046,7 @@ namespace TorviTro.Models
             {
                 On供暖季累计单耗_JKChanging(value);
                 ReportPropertyChanging("供暖季累计单耗_JK");
-                _供暖季累计单耗_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计单耗_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计单耗_JK");
                 On供暖季累计单耗_JKChanged();
             }
@@ -1055,7 +1055,7 @@ namespace TorviTro.Models
         partial void On供暖季累计单耗_JKChanging(Nullable<global::System.Decimal> value);
         partial void On供暖季累计单耗_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 预估采暖季单耗_JK
         {
@@ -1067,7 +1067,7 @@ namespace TorviTro.Models
             {
                 On预估采暖季单耗_JKChanging(value);
                 ReportPropertyChanging("预估采暖季单耗_JK");
-                _预估采暖季单耗_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _预估采暖季单耗_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("预估采暖季单耗_JK");
                 On预估采暖季单耗_JKChanged();
             }
@@ -1076,7 +1076,7 @@ namespace TorviTro.Models
         partial void On预估采暖季单耗_JKChanging(Nullable<global::System.Decimal> value);
         partial void On预估采暖季单耗_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 供暖季累计GJ_JK
         {
@@ -1090,7 +1090,7 @@ namespace TorviTro.Models
             {
                 On供暖季累计GJ_JKChanging(value);
                 ReportPropertyChanging("供暖季累计GJ_JK");
-                _供暖季累计GJ_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供暖季累计GJ_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("供暖季累计GJ_JK");
                 On供暖季累计GJ_JKChanged();
             }
@@ -1099,7 +1099,7 @@ namespace TorviTro.Models
         partial void On供暖季累计GJ_JKChanging(Nullable<global::System.Int32> value);
         partial void On供暖季累计GJ_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 实际热指标_JK
         {
@@ -1111,7 +1111,7 @@ namespace TorviTro.Models
             {
                 On实际热指标_JKChanging(value);
                 ReportPropertyChanging("实际热指标_JK");
-                _实际热指标_JK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标_JK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("实际热指标_JK");
                 On实际热指标_JKChanged();
             }
@@ -1120,7 +1120,7 @@ namespace TorviTro.Models
         partial void On实际热指标_JKChanging(Nullable<global::System.Decimal> value);
         partial void On实际热指标_JKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 有效监控站数
         {
@@ -1132,7 +1132,7 @@ namespace TorviTro.Models
             {
                 On有效监控站数Changing(value);
                 ReportPropertyChanging("有效监控站数");
-                _有效监控站数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _有效监控站数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("有效监控站数");
                 On有效监控站数Changed();
             }
@@ -1141,7 +1141,7 @@ namespace TorviTro.Models
         partial void On有效监控站数Changing(Nullable<global::System.Int32> value);
         partial void On有效监控站数Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 总站数
         {
@@ -1153,7 +1153,7 @@ namespace TorviTro.Models
             {
                 On总站数Changing(value);
                 ReportPropertyChanging("总站数");
-                _总站数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总站数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总站数");
                 On总站数Changed();
             }
@@ -1162,7 +1162,7 @@ namespace TorviTro.Models
         partial void On总站数Changing(Nullable<global::System.Int32> value);
         partial void On总站数Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Area_JK_YD
         {
@@ -1174,7 +1174,7 @@ namespace TorviTro.Models
             {
                 OnArea_JK_YDChanging(value);
                 ReportPropertyChanging("Area_JK_YD");
-                _Area_JK_YD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Area_JK_YD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Area_JK_YD");
                 OnArea_JK_YDChanged();
             }
@@ -1183,7 +1183,7 @@ namespace TorviTro.Models
         partial void OnArea_JK_YDChanging(Nullable<global::System.Decimal> value);
         partial void OnArea_JK_YDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> A_Valid
         {
@@ -1195,7 +1195,7 @@ namespace TorviTro.Models
             {
                 OnA_ValidChanging(value);
                 ReportPropertyChanging("A_Valid");
-                _A_Valid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _A_Valid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("A_Valid");
                 OnA_ValidChanged();
             }
@@ -1204,7 +1204,7 @@ namespace TorviTro.Models
         partial void OnA_ValidChanging(Nullable<global::System.Decimal> value);
         partial void OnA_ValidChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 计划多耗
         {
@@ -1216,7 +1216,7 @@ namespace TorviTro.Models
             {
                 On计划多耗Changing(value);
                 ReportPropertyChanging("计划多耗");
-                _计划多耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _计划多耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("计划多耗");
                 On计划多耗Changed();
             }
@@ -1225,7 +1225,7 @@ namespace TorviTro.Models
         partial void On计划多耗Changing(Nullable<global::System.Decimal> value);
         partial void On计划多耗Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 核算多耗
         {
@@ -1237,7 +1237,7 @@ namespace TorviTro.Models
             {
                 On核算多耗Changing(value);
                 ReportPropertyChanging("核算多耗");
-                _核算多耗 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _核算多耗 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("核算多耗");
                 On核算多耗Changed();
             }
@@ -1256,14 +1256,14 @@ namespace TorviTro.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "SubCompanyStation", "Station")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Station> Stations
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "SubCompanyStation", "Station")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Station> Stations
         {
             get
             {
                 // The relationship and role strings must match the model's SubCompanyStation
                 // association exactly. A mismatch fails at runtime, not at build time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Station>("xz2013_newModel.SubCompanyStation", "Station");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Station>("xz2013_newModel.SubCompanyStation", "Station");
             }
             set
             {
@@ -1271,7 +1271,7 @@ namespace TorviTro.Models
                 // exists for deserialization, which supplies a collection to initialize.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Station>("xz2013_newModel.SubCompanyStation", "Station", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Station>("xz2013_newModel.SubCompanyStation", "Station", value);
                 }
             }
         }
@@ -1279,19 +1279,19 @@ namespace TorviTro.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "SubCompanyCompany", "Company")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("xz2013_newModel", "SubCompanyCompany", "Company")]
         public Company Company
         {
             get
             {
                 // This returns null when no company is related or the reference is not loaded. The
                 // role names must match SubCompanyCompany in the model.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company").Value;
             }
             // Assigning null here clears the relationship to the company.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company").Value = value;
             }
         }
         /// <summary>
@@ -1300,11 +1300,11 @@ namespace TorviTro.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Company> CompanyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Company> CompanyReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company");
             }
             set
             {
@@ -1312,7 +1312,7 @@ namespace TorviTro.Models
                 // exists so that deserialization can supply the reference object.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Company>("xz2013_newModel.SubCompanyCompany", "Company", value);
                 }
             }
         }

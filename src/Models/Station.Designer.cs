@@ -1,5 +1,5 @@
 namespace TorviTro.Models {
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;

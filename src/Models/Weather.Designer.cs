@@ -3,8 +3,8 @@ using System;
 namespace TorviTro.Models {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_0")]
-    public class Weather_0 : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_0")]
+    public class Weather_0 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private global::System.DateTime _时间;
         private Nullable<decimal> _天安门;
         private Nullable<decimal> _古观象台;
@@ -31,7 +31,7 @@ namespace TorviTro.Models {
                 时间 = 时间
             };
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime 时间 {
             get {
@@ -40,12 +40,12 @@ namespace TorviTro.Models {
             set {
                 if ((_时间 != value)) {
                     this.ReportPropertyChanging("时间");
-                    _时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("时间");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 天安门 {
             get {
@@ -53,11 +53,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("天安门");
-                _天安门 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _天安门 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("天安门");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 古观象台 {
             get {
@@ -65,11 +65,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("古观象台");
-                _古观象台 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _古观象台 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("古观象台");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 双榆树 {
             get {
@@ -77,11 +77,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("双榆树");
-                _双榆树 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _双榆树 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("双榆树");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 方庄 {
             get {
@@ -89,11 +89,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("方庄");
-                _方庄 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _方庄 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("方庄");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 左热 {
             get {
@@ -101,11 +101,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("左热");
-                _左热 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _左热 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("左热");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 宝能 {
             get {
@@ -113,11 +113,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("宝能");
-                _宝能 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _宝能 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("宝能");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 四惠桥 {
             get {
@@ -125,11 +125,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("四惠桥");
-                _四惠桥 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _四惠桥 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("四惠桥");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 官园 {
             get {
@@ -137,11 +137,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("官园");
-                _官园 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _官园 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("官园");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 大观园 {
             get {
@@ -149,11 +149,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("大观园");
-                _大观园 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _大观园 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("大观园");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 海淀 {
             get {
@@ -161,11 +161,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("海淀");
-                _海淀 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _海淀 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("海淀");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 朝阳 {
             get {
@@ -173,11 +173,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("朝阳");
-                _朝阳 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _朝阳 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("朝阳");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 石景山 {
             get {
@@ -185,11 +185,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("石景山");
-                _石景山 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _石景山 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("石景山");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 车道沟 {
             get {
@@ -197,11 +197,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("车道沟");
-                _车道沟 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _车道沟 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("车道沟");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 玉渊潭 {
             get {
@@ -209,11 +209,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("玉渊潭");
-                _玉渊潭 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _玉渊潭 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("玉渊潭");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 龙潭湖 {
             get {
@@ -221,11 +221,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("龙潭湖");
-                _龙潭湖 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _龙潭湖 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("龙潭湖");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 观象台 {
             get {
@@ -233,11 +233,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("观象台");
-                _观象台 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _观象台 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("观象台");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 和平西桥 {
             get {
@@ -245,11 +245,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("和平西桥");
-                _和平西桥 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _和平西桥 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("和平西桥");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 奥体中心 {
             get {
@@ -257,11 +257,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("奥体中心");
-                _奥体中心 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _奥体中心 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("奥体中心");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 雕塑园 {
             get {
@@ -269,11 +269,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("雕塑园");
-                _雕塑园 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _雕塑园 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("雕塑园");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> 通州 {
             get {
@@ -281,15 +281,15 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("通州");
-                _通州 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _通州 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("通州");
             }
         }
     }
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_10")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_10")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Weather_10 : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Weather_10 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private global::System.DateTime _预报时间;
         private string _预报内容;
         private short _类型;
@@ -299,7 +299,7 @@ namespace TorviTro.Models {
                 类型 = 类型
             };
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime 预报时间 {
             get {
@@ -308,12 +308,12 @@ namespace TorviTro.Models {
             set {
                 if ((_预报时间 != value)) {
                     this.ReportPropertyChanging("预报时间");
-                    _预报时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _预报时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("预报时间");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 预报内容 {
             get {
@@ -321,11 +321,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("预报内容");
-                _预报内容 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _预报内容 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("预报内容");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public short 类型 {
             get {
@@ -334,16 +334,16 @@ namespace TorviTro.Models {
             set {
                 if ((_类型 != value)) {
                     this.ReportPropertyChanging("类型");
-                    _类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("类型");
                 }
             }
         }
     }
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_2")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_2")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Weather_2 : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Weather_2 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private global::System.DateTime _日期;
         private string _六时;
         private string _十七时;
@@ -352,7 +352,7 @@ namespace TorviTro.Models {
                 日期 = 日期
             };
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime 日期 {
             get {
@@ -361,12 +361,12 @@ namespace TorviTro.Models {
             set {
                 if ((_日期 != value)) {
                     this.ReportPropertyChanging("日期");
-                    _日期 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _日期 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("日期");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 六时 {
             get {
@@ -374,11 +374,11 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("六时");
-                _六时 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _六时 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("六时");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 十七时 {
             get {
@@ -386,8 +386,68 @@ namespace TorviTro.Models {
             }
             set {
                 this.ReportPropertyChanging("十七时");
-                _十七时 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _十七时 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("十七时");
+            }
+        }
+    }
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="weather_1")]
+    public class weather_1 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private global::System.DateTime _时间;
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime 时间 {
+            get {
+                return _时间;
+            }
+            set {
+                if ((_时间 != value)) {
+                    this.ReportPropertyChanging("时间");
+                    _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("时间");
+                }
+            }
+        }
+    }
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_4")]
+    public class Weather_4 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private global::System.DateTime _时间;
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime 时间 {
+            get {
+                return _时间;
+            }
+            set {
+                if ((_时间 != value)) {
+                    this.ReportPropertyChanging("时间");
+                    _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("时间");
+                }
+            }
+        }
+    }
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="xz2013_newModel", Name="Weather_7")]
+    public class Weather_7 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private global::System.DateTime _时间;
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime 时间 {
+            get {
+                return _时间;
+            }
+            set {
+                if ((_时间 != value)) {
+                    this.ReportPropertyChanging("时间");
+                    _时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("时间");
+                }
             }
         }
     }

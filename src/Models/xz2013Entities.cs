@@ -1,8 +1,33 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationCompany", "Company", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.Company), "Station", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Station), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "SubCompanyCompany", "Company", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.Company), "SubCompany", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Managership), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "SubCompanyStation", "SubCompany", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.Managership), "Station", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Station), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "CompanyHistoeyCompany", "Company", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.Company), "CompanyHistoey", RelationshipMultiplicity.Many, typeof(TorviTro.Models.CompanyHistoey), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationCustomer", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "Customer", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Customer), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationStationAccuHistory", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "StationAccuHistory", RelationshipMultiplicity.Many, typeof(TorviTro.Models.StationAccuHistory), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationStationIndex", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "StationIndex", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.StationIndex), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationStation1stHistory", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "Station1stHistory", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Station1stHistory), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationStation2ndHistory", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "Station2ndHistory", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Station2ndHistory), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "StationStation2ndRecent", "Station", RelationshipMultiplicity.One, typeof(TorviTro.Models.Station), "Station2ndRecent", RelationshipMultiplicity.Many, typeof(TorviTro.Models.Station2ndRecent), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "HeatSourceHeatSourceRecent", "HeatSource", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.HeatSource), "HeatSourceRecent", RelationshipMultiplicity.Many, typeof(TorviTro.Models.HeatSourceRecent), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "HeatSourceAccuHistoryHeatSource", "HeatSource", RelationshipMultiplicity.One, typeof(TorviTro.Models.HeatSource), "HeatSourceAccuHistory", RelationshipMultiplicity.Many, typeof(TorviTro.Models.HeatSourceAccuHistory), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "heatsourceCapacityHeatSource", "HeatSource", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.HeatSource), "heatsourceCapacity", RelationshipMultiplicity.Many, typeof(TorviTro.Models.heatsourceCapacity), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "HeatSourceHistoryHeatSource", "HeatSource", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.HeatSource), "HeatSourceHistory", RelationshipMultiplicity.Many, typeof(TorviTro.Models.HeatSourceHistory), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "webpages_MembershipUser", "User", RelationshipMultiplicity.One, typeof(TorviTro.Models.User), "webpages_Membership", RelationshipMultiplicity.ZeroOrOne, typeof(TorviTro.Models.webpages_Membership), true)]
+[assembly: EdmRelationshipAttribute("xz2013_newModel", "webpages_UsersInRoles", "User", RelationshipMultiplicity.Many, typeof(TorviTro.Models.User), "webpages_Roles", RelationshipMultiplicity.Many, typeof(TorviTro.Models.webpages_Roles))]
+
+#endregion
+
 namespace TorviTro.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the entity container named "xz2013Entities". Every constructor passes

@@ -9,10 +9,10 @@
 
 namespace TorviTro.Models
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="StationIndexHistory")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="StationIndexHistory")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class StationIndexHistory : global::System.Data.Objects.DataClasses.EntityObject
+    public class StationIndexHistory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static StationIndexHistory CreateStationIndexHistory(int itemID, int 热力站ID)
         {
@@ -23,7 +23,7 @@ namespace TorviTro.Models
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ItemID
         {
             get
@@ -35,7 +35,7 @@ namespace TorviTro.Models
                 if (_ItemID != value)
                 {
                     this.ReportPropertyChanging("ItemID");
-                    _ItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ItemID");
                 }
             }
@@ -43,7 +43,7 @@ namespace TorviTro.Models
         private int _ItemID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int 热力站ID
         {
             get
@@ -55,7 +55,7 @@ namespace TorviTro.Models
                 if (_热力站ID != value)
                 {
                     this.ReportPropertyChanging("热力站ID");
-                    _热力站ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _热力站ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("热力站ID");
                 }
             }
@@ -63,7 +63,7 @@ namespace TorviTro.Models
         private int _热力站ID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<short> 年度
         {
             get
@@ -73,13 +73,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("年度");
-                _年度 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _年度 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("年度");
             }
         }
         private global::System.Nullable<short> _年度;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 实际热指标
         {
@@ -90,13 +90,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("实际热指标");
-                _实际热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("实际热指标");
             }
         }
         private global::System.Nullable<decimal> _实际热指标;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 实际热指标10
         {
@@ -107,14 +107,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("实际热指标10");
-                _实际热指标10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _实际热指标10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("实际热指标10");
             }
         }
         private global::System.Nullable<decimal> _实际热指标10;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 参考热指标
         {
             get
@@ -124,16 +124,16 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("参考热指标");
-                _参考热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _参考热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("参考热指标");
             }
         }
         private global::System.Nullable<decimal> _参考热指标;
     }
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="StationManualInput")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="xz2013_newModel", Name="StationManualInput")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class StationManualInput : global::System.Data.Objects.DataClasses.EntityObject
+    public class StationManualInput : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static StationManualInput CreateStationManualInput(int itemId)
         {
@@ -143,7 +143,7 @@ namespace TorviTro.Models
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> 采集时间
         {
             get
@@ -153,13 +153,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("采集时间");
-                _采集时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _采集时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("采集时间");
             }
         }
         private global::System.Nullable<global::System.DateTime> _采集时间;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 生产编号
         {
@@ -170,14 +170,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("生产编号");
-                _生产编号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _生产编号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("生产编号");
             }
         }
         private string _生产编号;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string 站名
         {
             get
@@ -187,13 +187,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("站名");
-                _站名 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _站名 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("站名");
             }
         }
         private string _站名;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 供温
         {
@@ -204,14 +204,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("供温");
-                _供温 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供温 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("供温");
             }
         }
         private global::System.Nullable<decimal> _供温;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 供压
         {
             get
@@ -221,14 +221,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("供压");
-                _供压 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _供压 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("供压");
             }
         }
         private global::System.Nullable<decimal> _供压;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 回压
         {
             get
@@ -238,14 +238,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("回压");
-                _回压 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _回压 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("回压");
             }
         }
         private global::System.Nullable<decimal> _回压;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 回温
         {
             get
@@ -255,14 +255,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("回温");
-                _回温 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _回温 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("回温");
             }
         }
         private global::System.Nullable<decimal> _回温;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 累计流量
         {
             get
@@ -272,13 +272,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("累计流量");
-                _累计流量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _累计流量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("累计流量");
             }
         }
         private global::System.Nullable<decimal> _累计流量;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 瞬流
         {
@@ -289,13 +289,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("瞬流");
-                _瞬流 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _瞬流 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("瞬流");
             }
         }
         private global::System.Nullable<decimal> _瞬流;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 瞬热
         {
@@ -306,13 +306,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("瞬热");
-                _瞬热 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _瞬热 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("瞬热");
             }
         }
         private global::System.Nullable<decimal> _瞬热;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 流量差量
         {
@@ -323,13 +323,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("流量差量");
-                _流量差量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _流量差量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("流量差量");
             }
         }
         private global::System.Nullable<decimal> _流量差量;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 累计热量
         {
@@ -340,13 +340,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("累计热量");
-                _累计热量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _累计热量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("累计热量");
             }
         }
         private global::System.Nullable<decimal> _累计热量;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 热量差量
         {
@@ -357,13 +357,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("热量差量");
-                _热量差量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _热量差量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("热量差量");
             }
         }
         private global::System.Nullable<decimal> _热量差量;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 部门
         {
@@ -374,13 +374,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("部门");
-                _部门 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _部门 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("部门");
             }
         }
         private string _部门;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> 热指标
         {
@@ -391,14 +391,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("热指标");
-                _热指标 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _热指标 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("热指标");
             }
         }
         private global::System.Nullable<decimal> _热指标;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> 站内面积
         {
             get
@@ -408,13 +408,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("站内面积");
-                _站内面积 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _站内面积 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("站内面积");
             }
         }
         private global::System.Nullable<decimal> _站内面积;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 管理方式
         {
@@ -425,13 +425,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("管理方式");
-                _管理方式 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _管理方式 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("管理方式");
             }
         }
         private string _管理方式;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 管理单位
         {
@@ -442,14 +442,14 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("管理单位");
-                _管理单位 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _管理单位 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("管理单位");
             }
         }
         private string _管理单位;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string 有无生活水
         {
             get
@@ -459,13 +459,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("有无生活水");
-                _有无生活水 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _有无生活水 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("有无生活水");
             }
         }
         private string _有无生活水;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string 故障
         {
@@ -476,13 +476,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("故障");
-                _故障 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _故障 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("故障");
             }
         }
         private string _故障;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> time0
         {
@@ -493,13 +493,13 @@ namespace TorviTro.Models
             set
             {
                 this.ReportPropertyChanging("time0");
-                _time0 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _time0 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("time0");
             }
         }
         private global::System.Nullable<global::System.DateTime> _time0;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int itemId
         {
@@ -512,7 +512,7 @@ namespace TorviTro.Models
                 if (_itemId != value)
                 {
                     this.ReportPropertyChanging("itemId");
-                    _itemId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _itemId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("itemId");
                 }
             }
