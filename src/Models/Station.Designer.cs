@@ -54,7 +54,7 @@ namespace TorviTro.Models {
 					return s.东西部;
 				}
 				
-				catch{return "";}
+				catch(NullReferenceException){return "";}
 				
 				}// 如果 HeatSources 没有找到指定的热源，捕获异常 并 返回空字符串
 			}

@@ -1,3 +1,7 @@
+using System;
+using System.Data.Entity.Core;
+using System.IO;
+using System.Web;
 using TorviTro.Models;
 using Xunit;
 
@@ -31,6 +35,11 @@ namespace TorviTro.Tests
 
             Assert.Equal("西部", new Station { 生产热源ID = 22 }.东西部);
             Assert.Equal("", new Station { 生产热源ID = 5 }.东西部);
+
+            // A heat-source list that cannot be read is an error, not a station without a heat source.
+            AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(Path.GetTempPath(), "torvitro-missing-" + Guid.NewGuid().ToString("N")));
+            HttpRuntime.Cache.Remove("HeatSources");
+            Assert.ThrowsAny<EntityException>(() => new Station { 生产热源ID = 22 }.东西部);
         }
     }
 }
