@@ -37,5 +37,29 @@ namespace TorviTro.Tests
             Assert.Same(companies, new CachedCompanyRepository().GetAllCompanies());
             Assert.Same(heatSources, new CachedHeatSourceRepository().GetAllHeatSources());
         }
+
+        [Fact]
+        public void CachedCompaniesAndCentresCountTheirStationsWhenReadFromSeveralThreadsAtOnce()
+        {
+            TestDatabase.Create();
+            using (var db = new xz2013Entities())
+            {
+                for (int id = 1; id <= 32; id++)
+                {
+                    db.AddToCompanies(new Company { ItemID = id });
+                    db.AddToManagerships(new Managership { ItemID = id, 公司ID = id });
+                    for (int station = 0; station < 3; station++)
+                    {
+                        db.AddToStations(new Station { ItemID = id * 10 + station, 公司ID = id, 管理单位ID = id });
+                    }
+                }
+                db.SaveChanges();
+            }
+
+            var companies = new CachedCompanyRepository().GetAllCompanies();
+            var managerships = new CachedManagershipRepository().GetAllManagerships();
+            Assert.All(companies.AsParallel().WithDegreeOfParallelism(8).Select(i => i.热力站个数), count => Assert.Equal(3, count));
+            Assert.All(managerships.AsParallel().WithDegreeOfParallelism(8).Select(i => i.热力站个数), count => Assert.Equal(3, count));
+        }
     }
 }

@@ -5,7 +5,9 @@ namespace TorviTro.Infrastructure.Repositories
 {
     /// <summary>
     /// Each call queries a new context that is left open, not disposed: the cached repositories keep
-    /// the loaded rows, and their navigation properties (Company.Stations) load lazily through it.
+    /// the loaded rows, and their navigation properties load lazily through it. Companies and
+    /// centres come with their Stations, because the cached rows are read from several threads at
+    /// once and one context cannot lazy-load for two threads at the same time.
     /// </summary>
     public class StationRepository
     {
@@ -19,7 +21,7 @@ namespace TorviTro.Infrastructure.Repositories
     {
         public virtual IEnumerable<Managership> GetAllManagerships()
         {
-            return new xz2013Entities().Managerships;
+            return new xz2013Entities().Managerships.Include("Stations");
         }
     }
 
@@ -27,7 +29,7 @@ namespace TorviTro.Infrastructure.Repositories
     {
         public virtual IEnumerable<Company> GetAllCompanies()
         {
-            return new xz2013Entities().Companies;
+            return new xz2013Entities().Companies.Include("Stations");
         }
     }
 
