@@ -21,37 +21,34 @@ namespace TorviTro.Models {
 			get{return this.ItemID;}
 		}
 		
-		string sa;
+		string _stationName;
 		public string StationName{
-			get{ return sa;}
-			set{sa = value;}
+			get{ return _stationName;}
+			set{_stationName = value;}
 		}
 
-		string sb;
+		string _stationCode;
 		public string StationCode{ 
-			get{ return sb;}
-			set{sb = value;}
+			get{ return _stationCode;}
+			set{_stationCode = value;}
 		}
 
-		string sc;
+		string _stationAbbr;
 		public string StationAbbr{
-			get{ return sc;}
-			set{sc = value;}
+			get{ return _stationAbbr;}
+			set{_stationAbbr = value;}
 		}
 
-		string sd;
+		string _stationAddress;
 		public string StationAddress{ 
-			get{ return sd;}
-			set{sd = value;}
+			get{ return _stationAddress;}
+			set{_stationAddress = value;}
 		}
 		
 		public string 东西部 {
 			get{
 				try{
-					List<SimplifiedHeatSource>  list = HeatSourceHelper.HeatSources;
-					SimplifiedHeatSource s = list.Find(i=>i.生产热源ID == this.生产热源ID);
-					
-					return s.东西部;
+					return HeatSourceHelper.HeatSources.Find(i=>i.生产热源ID == this.生产热源ID).东西部;
 				}
 				
 				catch(NullReferenceException){return "";}
