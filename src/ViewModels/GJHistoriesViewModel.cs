@@ -125,7 +125,7 @@ namespace TorviTro.ViewModels
         /// </summary>
         private int _companyId;
 
-        private int _organizationId;
+        private int _managershipId;
 
         private int _stationId;
 
@@ -135,13 +135,10 @@ namespace TorviTro.ViewModels
             set { _companyId = value; }
         }
 
-        /// <summary>
-        /// ManagershipId reads and writes _organizationId; the names differ but they are one value.
-        /// </summary>
         public int ManagershipId
         {
-            get { return _organizationId; }
-            set { _organizationId = value; }
+            get { return _managershipId; }
+            set { _managershipId = value; }
         }
 
         public int StationId
