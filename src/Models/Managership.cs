@@ -82,22 +82,18 @@ namespace TorviTro.Models
                 // Unlike ItemID, this setter and every later one have no equality check. Assigning
                 // the same value again still raises both notices, and a tracked entity is still
                 // marked modified.
-                OnNameChanging(value);
+                On管理单位Changing(value);
                 ReportPropertyChanging("管理单位");
                 // The second argument, true, lets the string be null, which matches
                 // IsNullable=true on the column. With false, a null would be rejected.
                 _管理单位 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("管理单位");
-                OnNameChanged();
+                On管理单位Changed();
             }
         }
         private global::System.String _管理单位;
-        /// <summary>
-        /// These hook names do not follow the property name. An implementing partial class has to
-        /// use OnNameChanging and OnNameChanged exactly, or its hook is never called.
-        /// </summary>
-        partial void OnNameChanging(global::System.String value);
-        partial void OnNameChanged();
+        partial void On管理单位Changing(global::System.String value);
+        partial void On管理单位Changed();
     
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -111,20 +107,16 @@ namespace TorviTro.Models
             {
                 // The Changing hook runs before any notice is raised, so an exception thrown there
                 // leaves the field and the tracking state untouched.
-                OnSuborgNumberChanging(value);
+                On公司IDChanging(value);
                 ReportPropertyChanging("公司ID");
                 _公司ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("公司ID");
-                OnSuborgNumberChanged();
+                On公司IDChanged();
             }
         }
         private Nullable<global::System.Int32> _公司ID;
-        /// <summary>
-        /// The hooks for 公司ID are named OnSuborgNumberChanging and OnSuborgNumberChanged. Any
-        /// implementation must match these names.
-        /// </summary>
-        partial void OnSuborgNumberChanging(Nullable<global::System.Int32> value);
-        partial void OnSuborgNumberChanged();
+        partial void On公司IDChanging(Nullable<global::System.Int32> value);
+        partial void On公司IDChanged();
     
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -52,16 +52,16 @@ namespace TorviTro.Models {
                 return _采暖季;
             }
             set {
-                OnChargingChanging(value);
+                On采暖季Changing(value);
                 ReportPropertyChanging("采暖季");
                 _采暖季 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("采暖季");
-                OnChargingChanged();
+                On采暖季Changed();
             }
         }
         private Nullable<int> _采暖季;
-        partial void OnChargingChanging(Nullable<int> value);
-        partial void OnChargingChanged();
+        partial void On采暖季Changing(Nullable<int> value);
+        partial void On采暖季Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -70,16 +70,16 @@ namespace TorviTro.Models {
                 return _用户ID;
             }
             set {
-                On热用户IDChanging(value);
+                On用户IDChanging(value);
                 ReportPropertyChanging("用户ID");
                 _用户ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("用户ID");
-                On热用户IDChanged();
+                On用户IDChanged();
             }
         }
         private Nullable<int> _用户ID;
-        partial void On热用户IDChanging(Nullable<int> value);
-        partial void On热用户IDChanged();
+        partial void On用户IDChanging(Nullable<int> value);
+        partial void On用户IDChanged();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -147,17 +147,17 @@ namespace TorviTro.Models {
             }
             set {
                 if (_实际A类面积 != value) {
-                    On供暖面积Changing(value);
+                    On实际A类面积Changing(value);
                     ReportPropertyChanging("实际A类面积");
                     _实际A类面积 = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("实际A类面积");
-                    On供暖面积Changed();
+                    On实际A类面积Changed();
                 }
             }
         }
         private decimal _实际A类面积;
-        partial void On供暖面积Changing(decimal value);
-        partial void On供暖面积Changed();
+        partial void On实际A类面积Changing(decimal value);
+        partial void On实际A类面积Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
@@ -167,17 +167,17 @@ namespace TorviTro.Models {
             }
             set {
                 if (_实际B类面积 != value) {
-                    On实际供暖面积Changing(value);
+                    On实际B类面积Changing(value);
                     ReportPropertyChanging("实际B类面积");
                     _实际B类面积 = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("实际B类面积");
-                    On实际供暖面积Changed();
+                    On实际B类面积Changed();
                 }
             }
         }
         private decimal _实际B类面积;
-        partial void On实际供暖面积Changing(decimal value);
-        partial void On实际供暖面积Changed();
+        partial void On实际B类面积Changing(decimal value);
+        partial void On实际B类面积Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
@@ -247,17 +247,17 @@ namespace TorviTro.Models {
             }
             set {
                 if (_实际时间 != value) {
-                    OnCreateDateTimeChanging(value);
+                    On实际时间Changing(value);
                     ReportPropertyChanging("实际时间");
                     _实际时间 = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("实际时间");
-                    OnCreateDateTimeChanged();
+                    On实际时间Changed();
                 }
             }
         }
         private global::System.DateTime _实际时间;
-        partial void OnCreateDateTimeChanging(global::System.DateTime value);
-        partial void OnCreateDateTimeChanged();
+        partial void On实际时间Changing(global::System.DateTime value);
+        partial void On实际时间Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -266,16 +266,16 @@ namespace TorviTro.Models {
                 return _操作类型;
             }
             set {
-                On备注Changing(value);
+                On操作类型Changing(value);
                 ReportPropertyChanging("操作类型");
                 _操作类型 = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("操作类型");
-                On备注Changed();
+                On操作类型Changed();
             }
         }
         private string _操作类型;
-        partial void On备注Changing(string value);
-        partial void On备注Changed();
+        partial void On操作类型Changing(string value);
+        partial void On操作类型Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]

@@ -62,16 +62,16 @@ namespace TorviTro.Models {
                 return _前年;
             }
             set {
-                OnLastYearChanging(value);
+                On前年Changing(value);
                 ReportPropertyChanging("前年");
                 _前年 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("前年");
-                OnLastYearChanged();
+                On前年Changed();
             }
         }
         private Nullable<decimal> _前年;
-        partial void OnLastYearChanging(Nullable<decimal> value);
-        partial void OnLastYearChanged();
+        partial void On前年Changing(Nullable<decimal> value);
+        partial void On前年Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -116,16 +116,16 @@ namespace TorviTro.Models {
                 return _前年10;
             }
             set {
-                OnLastYear10Changing(value);
+                On前年10Changing(value);
                 ReportPropertyChanging("前年10");
                 _前年10 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("前年10");
-                OnLastYear10Changed();
+                On前年10Changed();
             }
         }
         private Nullable<decimal> _前年10;
-        partial void OnLastYear10Changing(Nullable<decimal> value);
-        partial void OnLastYear10Changed();
+        partial void On前年10Changing(Nullable<decimal> value);
+        partial void On前年10Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -224,16 +224,16 @@ namespace TorviTro.Models {
                 return _选择1;
             }
             set {
-                On年份判断2012Changing(value);
+                On选择1Changing(value);
                 ReportPropertyChanging("选择1");
                 _选择1 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("选择1");
-                On年份判断2012Changed();
+                On选择1Changed();
             }
         }
         private Nullable<int> _选择1;
-        partial void On年份判断2012Changing(Nullable<int> value);
-        partial void On年份判断2012Changed();
+        partial void On选择1Changing(Nullable<int> value);
+        partial void On选择1Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -242,16 +242,16 @@ namespace TorviTro.Models {
                 return _选择2;
             }
             set {
-                On年份判断2013Changing(value);
+                On选择2Changing(value);
                 ReportPropertyChanging("选择2");
                 _选择2 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("选择2");
-                On年份判断2013Changed();
+                On选择2Changed();
             }
         }
         private Nullable<int> _选择2;
-        partial void On年份判断2013Changing(Nullable<int> value);
-        partial void On年份判断2013Changed();
+        partial void On选择2Changing(Nullable<int> value);
+        partial void On选择2Changed();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -278,15 +278,15 @@ namespace TorviTro.Models {
                 return _参考;
             }
             set {
-                On浮动率改回Changing(value);
+                On参考Changing(value);
                 ReportPropertyChanging("参考");
                 _参考 = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("参考");
-                On浮动率改回Changed();
+                On参考Changed();
             }
         }
         private Nullable<decimal> _参考;
-        partial void On浮动率改回Changing(Nullable<decimal> value);
-        partial void On浮动率改回Changed();
+        partial void On参考Changing(Nullable<decimal> value);
+        partial void On参考Changed();
     }
 }
