@@ -33,11 +33,9 @@ namespace TorviTro.Models
             {
                 // The limit is read on every call, so a changed configuration value is picked up
                 // the next time the count is read.
-                var configService = ConfigurationService.Instance;
-                 
                 // Uses strict greater-than, so a station exactly at the limit is not counted; a
                 // null 一次回温 compares as false and is not counted.
-                return this.Stations.Count(i => i.一次回温 > configService.TemperatureExceed);
+                return this.Stations.Count(i => i.一次回温 > ConfigurationService.Instance.TemperatureExceed);
             } 
         }
 
@@ -45,11 +43,9 @@ namespace TorviTro.Models
         {
             get
             {
-                var configService = ConfigurationService.Instance;
-
                 // Same rule as 超标站个数, giving the same result; both count over loaded stations
                 // only.
-                return this.Stations.Count(i => i.一次回温 > configService.TemperatureExceed);
+                return this.Stations.Count(i => i.一次回温 > ConfigurationService.Instance.TemperatureExceed);
             }
         }
     }
